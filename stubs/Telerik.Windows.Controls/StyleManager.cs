@@ -1,4 +1,9 @@
 // Stand-in for Telerik UI for WPF, which no registry here serves: only the members TestWPF uses.
+using System.Windows.Controls;
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
+
 namespace Telerik.Windows.Controls
 {
     public class Theme
@@ -16,5 +21,9 @@ namespace Telerik.Windows.Controls
             get;
             set;
         }
+    }
+
+    public class RadListBox : ListBox
+    {
     }
 }
